@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Reflection;
 using Bolt;
 using UnityEngine;
@@ -26,10 +25,10 @@ namespace Undying
             child.AddComponent<FlowMachine>();
             new GameObject("Grandchild", child).AddComponent<FlowMachine>();
             new GameObject("Outside").AddComponent<FlowMachine>();
-            var heard = new List<string>();
-            CustomEvent.Triggered += (target, name) => heard.Add(target.name + " " + name);
+            var heard = "";
+            CustomEvent.Triggered += (target, name) => heard += $"{target.name} {name};";
             director.StartEvent();
-            Assert.Equal(new[] { "Child DungeonStart", "Grandchild DungeonStart" }, heard);
+            Assert.Equal("Child DungeonStart;Grandchild DungeonStart;", heard);
         }
     }
 }
